@@ -1,0 +1,33 @@
+namespace KernCADnet
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Dispatch-only interface (InterfaceType 2), so calls bind by DispId rather than member order;
+    /// reordering members is harmless, but changing a DispId breaks the call.
+    /// </summary>
+    [Guid("B20C1740-6849-40F1-9045-AD8B10682284")]
+    [ComImport, TypeLibType((short) 0x1010), InterfaceType((short) 2)]
+    public interface _DKernCADnet
+    {
+        [DispId(8), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        bool SaveAs([MarshalAs(UnmanagedType.BStr)] string strFilePath);
+        [DispId(7), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        bool Save();
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(6)]
+        IModel GetModel();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(9)]
+        bool UpdateSurface();
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(10)]
+        IView GetView();
+        /// <summary>
+        /// -552 is the standard COM DISPID_ABOUTBOX id.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-552)]
+        void AboutBox();
+    }
+}
