@@ -12,6 +12,16 @@ namespace KernCADnet
     [ComImport, TypeLibType((short) 0x1010), InterfaceType((short) 2)]
     public interface _DKernCADnet
     {
+        [DispId(1)]
+        string ModelPath { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(2)]
+        bool ShowGlobalAxes { get; set; }
+        [DispId(3)]
+        bool ShowLocalAxes { get; set; }
+        [DispId(4)]
+        int DIBackColor { get; set; }
+        [DispId(5)]
+        bool RenderSolid { get; set; }
         [DispId(8), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         bool SaveAs([MarshalAs(UnmanagedType.BStr)] string strFilePath);
         [DispId(7), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

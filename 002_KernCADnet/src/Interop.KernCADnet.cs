@@ -62,6 +62,28 @@ namespace KernCADnet {
     }
 
     /// <summary>
+    /// The control's event source interface, the one that _DKernCADnetEvents_EventProvider.Init
+    /// asks the connection point container for. It declares no events.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComImport]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [global::System.Runtime.InteropServices.GuidAttribute("8BC97C43-6F13-487A-A704-4107EB88C3C6")]
+    public interface _DKernCADnetEvents {
+    }
+
+    [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_DKernCADnetEvents), typeof(_DKernCADnetEvents_EventProvider))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    public interface _DKernCADnetEvents_Event {
+    }
+
+    [global::System.Runtime.InteropServices.ComImport]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(KernCADnetClass))]
+    [global::System.Runtime.InteropServices.GuidAttribute("B20C1740-6849-40F1-9045-AD8B10682284")]
+    public interface KernCADnet : _DKernCADnet, _DKernCADnetEvents_Event {
+    }
+
+    /// <summary>
     /// On a ComImport class the GUID is the control's CLSID, and `new` creates the native object
     /// through COM. The members below forward to that object and have no managed body. FLicensed
     /// marks creation as needing a runtime license, and FControl marks the class as an ActiveX
@@ -73,6 +95,48 @@ namespace KernCADnet {
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("KernCADnet._DKernCADnetEvents\0\0")]
     [global::System.Runtime.InteropServices.GuidAttribute("D01E1E71-379E-4C63-B6EF-9939C40FE4B4")]
     public class KernCADnetClass : _DKernCADnet, KernCADnet, _DKernCADnetEvents_Event, IModel {
+        [global::System.Runtime.InteropServices.DispIdAttribute(1)]
+        public extern virtual string ModelPath {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(2)]
+        public extern virtual bool ShowGlobalAxes {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(3)]
+        public extern virtual bool ShowLocalAxes {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(4)]
+        public extern virtual int DIBackColor {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(5)]
+        public extern virtual bool RenderSolid {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
         /// <summary>
         /// PreserveSig keeps the native signature, so a failure is not raised as an exception. The
         /// bool comes straight back from the control and is the only signal the caller gets.

@@ -3,6 +3,7 @@ namespace Interop.WelteVex.KernCADnet
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using global::KernCADnet;
 
     /// <summary>
     /// Calls dispatch by DispId, so the IDs must match the control's type library and member order
