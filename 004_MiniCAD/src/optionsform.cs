@@ -200,11 +200,11 @@ namespace MiniCAD
 			// Parsed first, so empty or non-numeric text, or a value beyond Int32, throws before
 			// any field changes. Zero and negative numbers are stored as is.
 			m_nResolution = Convert.ToInt32(textResol.Text);
-			// checkCoverEdge1, captioned "Cover edge 2", pairs with m_bCoverEdge0, and
+			// checkCoverEdge2, captioned "Cover edge 1", pairs with m_bCoverEdge0, and
 			// OptionsForm_Load uses the same pairing. Change both together, or the flags swap on
 			// each round trip.
-			m_bCoverEdge0 = checkCoverEdge1.Checked;
-			m_bCoverEdge1 = checkCoverEdge2.Checked;
+			m_bCoverEdge0 = checkCoverEdge2.Checked;
+			m_bCoverEdge1 = checkCoverEdge1.Checked;
 			m_bRenderSolid = rbSurface.Checked;
 			Close();
 		}
@@ -216,8 +216,8 @@ namespace MiniCAD
 			groupEdges.Enabled = m_bHasEdges;
 			checkCoverEdge1.Enabled = m_bHasEdges;
 			checkCoverEdge2.Enabled = m_bHasEdges;
-			checkCoverEdge1.Checked = m_bCoverEdge0;
-			checkCoverEdge2.Checked = m_bCoverEdge1;
+			checkCoverEdge2.Checked = m_bCoverEdge0;
+			checkCoverEdge1.Checked = m_bCoverEdge1;
 			textResol.Text = m_nResolution.ToString();
 			rbSurface.Checked = m_bRenderSolid;
 			rbWireFrame.Checked = !m_bRenderSolid;
