@@ -3,6 +3,9 @@ using System.Windows.Forms;
 using MiniCAD;
 using Xunit;
 
+// The forms of all tests share one display, so the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 public class OptionsFormTests
 {
 	/// <summary>
