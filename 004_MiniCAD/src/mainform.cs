@@ -1,8 +1,6 @@
 namespace MiniCAD
 {
 	using System;
-	using System.Drawing;
-	using System.ComponentModel;
 	using System.Windows.Forms;
 	using KernCADnet;
 
@@ -187,12 +185,6 @@ namespace MiniCAD
 		{
 			IModel model = axKernCADnet.GetModel();
 			IBoundary boundary = null;
-			OptionsForm options = new OptionsForm();
-			options.m_bRenderSolid = axKernCADnet.RenderSolid;
-			if (model.GetSectionCount() > 0)
-			{
-				options.m_nResolution = model.GetSection(0).GetGeomResolution();
-			}
 			// The first section with two edges or more is the one whose edges the dialog covers.
 			for (int i = 0; i < model.GetSectionCount() && boundary == null; i++)
 			{
@@ -202,27 +194,35 @@ namespace MiniCAD
 					boundary = null;
 				}
 			}
-			options.m_bHasEdges = boundary != null;
-			if (boundary != null)
+			using (OptionsForm options = new OptionsForm())
 			{
-				options.m_bCoverEdge0 = boundary.GetCoverEdgeFlag(0);
-				options.m_bCoverEdge1 = boundary.GetCoverEdgeFlag(1);
+				options.m_bRenderSolid = axKernCADnet.RenderSolid;
+				if (model.GetSectionCount() > 0)
+				{
+					options.m_nResolution = model.GetSection(0).GetGeomResolution();
+				}
+				options.m_bHasEdges = boundary != null;
+				if (boundary != null)
+				{
+					options.m_bCoverEdge0 = boundary.GetCoverEdgeFlag(0);
+					options.m_bCoverEdge1 = boundary.GetCoverEdgeFlag(1);
+				}
+				if (options.ShowDialog(this) != DialogResult.OK)
+				{
+					return;
+				}
+				axKernCADnet.RenderSolid = options.m_bRenderSolid;
+				for (int i = 0; i < model.GetSectionCount(); i++)
+				{
+					model.GetSection(i).SetGeomResolution(options.m_nResolution);
+				}
+				if (boundary != null)
+				{
+					boundary.CoverEdge(0, options.m_bCoverEdge0);
+					boundary.CoverEdge(1, options.m_bCoverEdge1);
+				}
+				axKernCADnet.UpdateSurface();
 			}
-			if (options.ShowDialog(this) != DialogResult.OK)
-			{
-				return;
-			}
-			axKernCADnet.RenderSolid = options.m_bRenderSolid;
-			for (int i = 0; i < model.GetSectionCount(); i++)
-			{
-				model.GetSection(i).SetGeomResolution(options.m_nResolution);
-			}
-			if (boundary != null)
-			{
-				boundary.CoverEdge(0, options.m_bCoverEdge0);
-				boundary.CoverEdge(1, options.m_bCoverEdge1);
-			}
-			axKernCADnet.UpdateSurface();
 		}
 
 		private void menuAbout_Click(object sender, System.EventArgs e)
