@@ -7,9 +7,9 @@ namespace Interop.WelteVex.KernCADnet
 
     /// <summary>
     /// Calls dispatch by DispId, so the IDs must match the control's type library and member order
-    /// doesn't matter. 0x1010 flags the interface hidden and dispatchable.
+    /// doesn't matter.
     /// </summary>
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1010), Guid("B20C1740-6849-40F1-9045-AD8B10682284")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("B20C1740-6849-40F1-9045-AD8B10682284")]
     public interface _DKernCADnet
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(8)]

@@ -5,11 +5,11 @@ namespace KernCADnet
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Dispatch-only interface (InterfaceType 2), so calls bind by DispId rather than member order;
+    /// Dispatch-only interface, so calls bind by DispId rather than member order;
     /// reordering members is harmless, but changing a DispId breaks the call.
     /// </summary>
     [Guid("B20C1740-6849-40F1-9045-AD8B10682284")]
-    [ComImport, TypeLibType((short) 0x1010), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DKernCADnet
     {
         [DispId(1)]
