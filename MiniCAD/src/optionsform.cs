@@ -16,7 +16,7 @@ namespace MiniCAD
 		private System.Windows.Forms.RadioButton rbSurface;
 		private System.Windows.Forms.RadioButton rbWireFrame;
 		private System.Windows.Forms.GroupBox groupEdges;
-		private System.Windows.Forms.CheckBox checkCoverEdge2;
+		private System.Windows.Forms.CheckBox checkCoverEdge0;
 		private System.Windows.Forms.CheckBox checkCoverEdge1;
 		private System.Windows.Forms.Button buttonOK;
 		private System.Windows.Forms.Button buttonCancel;
@@ -74,7 +74,7 @@ namespace MiniCAD
 			this.rbSurface = new System.Windows.Forms.RadioButton();
 			this.groupEdges = new System.Windows.Forms.GroupBox();
 			this.checkCoverEdge1 = new System.Windows.Forms.CheckBox();
-			this.checkCoverEdge2 = new System.Windows.Forms.CheckBox();
+			this.checkCoverEdge0 = new System.Windows.Forms.CheckBox();
 			this.buttonOK = new System.Windows.Forms.Button();
 			this.buttonCancel = new System.Windows.Forms.Button();
 			this.groupRender.SuspendLayout();
@@ -130,7 +130,7 @@ namespace MiniCAD
 			// 
 			this.groupEdges.Controls.AddRange(new System.Windows.Forms.Control[] {
 																					 this.checkCoverEdge1,
-																					 this.checkCoverEdge2});
+																					 this.checkCoverEdge0});
 			this.groupEdges.Location = new System.Drawing.Point(24, 144);
 			this.groupEdges.Name = "groupEdges";
 			this.groupEdges.Size = new System.Drawing.Size(256, 80);
@@ -145,13 +145,13 @@ namespace MiniCAD
 			this.checkCoverEdge1.TabIndex = 1;
 			this.checkCoverEdge1.Text = "Cover edge 2";
 			// 
-			// checkCoverEdge2
+			// checkCoverEdge0
 			// 
-			this.checkCoverEdge2.Location = new System.Drawing.Point(16, 32);
-			this.checkCoverEdge2.Name = "checkCoverEdge2";
-			this.checkCoverEdge2.Size = new System.Drawing.Size(96, 24);
-			this.checkCoverEdge2.TabIndex = 0;
-			this.checkCoverEdge2.Text = "Cover edge 1";
+			this.checkCoverEdge0.Location = new System.Drawing.Point(16, 32);
+			this.checkCoverEdge0.Name = "checkCoverEdge0";
+			this.checkCoverEdge0.Size = new System.Drawing.Size(96, 24);
+			this.checkCoverEdge0.TabIndex = 0;
+			this.checkCoverEdge0.Text = "Cover edge 1";
 			// 
 			// buttonOK
 			// 
@@ -200,10 +200,10 @@ namespace MiniCAD
 			// Parsed first, so empty or non-numeric text, or a value beyond Int32, throws before
 			// any field changes. Zero and negative numbers are stored as is.
 			m_nResolution = Convert.ToInt32(textResol.Text);
-			// checkCoverEdge2, captioned "Cover edge 1", pairs with m_bCoverEdge0, and
+			// checkCoverEdge0, captioned "Cover edge 1", pairs with m_bCoverEdge0, and
 			// OptionsForm_Load uses the same pairing. Change both together, or the flags swap on
 			// each round trip.
-			m_bCoverEdge0 = checkCoverEdge2.Checked;
+			m_bCoverEdge0 = checkCoverEdge0.Checked;
 			m_bCoverEdge1 = checkCoverEdge1.Checked;
 			m_bRenderSolid = rbSurface.Checked;
 			Close();
@@ -215,8 +215,8 @@ namespace MiniCAD
 			// unchanged when the model has no edges.
 			groupEdges.Enabled = m_bHasEdges;
 			checkCoverEdge1.Enabled = m_bHasEdges;
-			checkCoverEdge2.Enabled = m_bHasEdges;
-			checkCoverEdge2.Checked = m_bCoverEdge0;
+			checkCoverEdge0.Enabled = m_bHasEdges;
+			checkCoverEdge0.Checked = m_bCoverEdge0;
 			checkCoverEdge1.Checked = m_bCoverEdge1;
 			textResol.Text = m_nResolution.ToString();
 			rbSurface.Checked = m_bRenderSolid;
