@@ -1,4 +1,3 @@
-using System;
 using System.Windows.Forms;
 using MiniCAD;
 using Xunit;
@@ -110,13 +109,33 @@ public class OptionsFormTests
 	}
 
 	[Fact]
-	public void AResolutionThatIsNotANumberThrowsBeforeAnyFieldChanges()
+	public void AResolutionThatIsNotANumberIsToldAndKeepsTheDialogOpenWithTheFieldsAsPassed()
 	{
 		using (OptionsForm form = Shown(true))
+		using (Timer timer = new Timer())
 		{
+			string told = null;
+			timer.Interval = 50;
+			timer.Tick += delegate
+			{
+				foreach (Form open in Application.OpenForms)
+				{
+					if (open != form)
+					{
+						timer.Stop();
+						told = open.Text;
+						open.Close();
+						return;
+					}
+				}
+			};
 			ChangeControls(form, "ten");
+			timer.Start();
+			Find<Button>(form, "&OK").PerformClick();
 
-			Assert.Throws<FormatException>(() => Find<Button>(form, "&OK").PerformClick());
+			Assert.Equal("MiniCAD", told);
+			Assert.True(form.Visible);
+			Assert.Equal(DialogResult.None, form.DialogResult);
 			AssertFieldsAsPassed(form);
 		}
 	}

@@ -197,9 +197,16 @@ namespace MiniCAD
 
 		private void buttonOK_Click(object sender, System.EventArgs e)
 		{
-			// Parsed first, so empty or non-numeric text, or a value beyond Int32, throws before
-			// any field changes. Zero and negative numbers are stored as is.
-			m_nResolution = Convert.ToInt32(textResol.Text);
+			// Parsed first, so empty or non-numeric text, or a value beyond Int32, keeps the dialog
+			// open before any field changes. Zero and negative numbers are stored as is.
+			int nResolution;
+			if (!int.TryParse(textResol.Text, out nResolution))
+			{
+				MessageBox.Show(this, "The resolution must be a whole number.", "MiniCAD");
+				DialogResult = DialogResult.None;
+				return;
+			}
+			m_nResolution = nResolution;
 			// checkCoverEdge0, captioned "Cover edge 1", pairs with m_bCoverEdge0, and
 			// OptionsForm_Load uses the same pairing. Change both together, or the flags swap on
 			// each round trip.
